@@ -1,0 +1,9 @@
+namespace PeldeRel.Models
+{
+    public enum MenuItemType
+    {
+        Home,
+        SignatureRegister,
+        Logout
+    }
+}

@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+
+namespace PeldeRel.Renderers
+{
+    public class PdfViewer : WebView
+    {
+        public PdfViewer()
+        {
+
+        }
+
+    }
+}

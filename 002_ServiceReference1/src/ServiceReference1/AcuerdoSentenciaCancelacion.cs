@@ -1,0 +1,43 @@
+namespace ServiceReference1 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "1.0.0.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AcuerdoSentenciaCancelacion", Namespace="http://schemas.datacontract.org/2004/07/SELVETO.Common.Entities.Extensions.Ge")]
+    public class AcuerdoSentenciaCancelacion : object {
+        
+        private long AcuerdoIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long AcuerdoId {
+            get {
+                return this.AcuerdoIdField;
+            }
+            set {
+                this.AcuerdoIdField = value;
+            }
+        }
+        
+        private long AcuerdoSentenciaCancelacionIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long AcuerdoSentenciaCancelacionId {
+            get {
+                return this.AcuerdoSentenciaCancelacionIdField;
+            }
+            set {
+                this.AcuerdoSentenciaCancelacionIdField = value;
+            }
+        }
+        
+        private long IdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+    }
+}
