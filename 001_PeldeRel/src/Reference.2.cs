@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+#if REFERENCE_CS_IGE // IGe se compila de Reference.cs
 [System.ServiceModel.ServiceContractAttribute(Namespace = "http://tempuri.org/", ConfigurationName = "IGe")]
 public interface IGe {
     
@@ -115,6 +116,7 @@ public interface IGe {
     
     SELVETO.Host.WCFAPPServices.Entities.RespuestaOfRespuestaPeticion58UkSLDH EndFirmarAcuerdo(System.IAsyncResult result);
 }
+#endif
 
 [System.ServiceModel.ServiceContractAttribute(Namespace = "http://tempuri.org/", ConfigurationName = "ISeguridad")]
 public interface ISeguridad {

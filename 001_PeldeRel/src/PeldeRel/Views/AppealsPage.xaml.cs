@@ -55,7 +55,7 @@ namespace PeldeRel.Views
                 return;
             }
             var selectedItem = e.SelectedItem as GE_spConsulta_Listado_Apelaciones;
-            Navigation.PushAsync(new DisplayFilePage(_caseFileNumber, _year, selectedItem.ConsAcuerdo.Value, selectedItem.Origen));
+            Navigation.PushAsync(new DisplayFilePage(_caseFileNumber, _year, selectedItem.ConsAcuerdok__BackingField.Value, selectedItem.Origenk__BackingField, null));
             ((ListView)sender).SelectedItem = null;
         }
     }

@@ -43,7 +43,13 @@ namespace PeldeRel.Views
                     int.TryParse(exp[0], out NumExp);
                     int.TryParse(exp[1], out AñoExp);
                     if (NumExp > 0 && AñoExp > 0)
-                        this.Navigation.PushAsync(new MainTabsPage(Convert.ToInt32(exp[0]), Convert.ToInt32(exp[1])));
+                        viewModel.GetCaseFileHeader(NumExp, AñoExp).ContinueWith((arg) =>
+                        {
+                            if (arg.IsCompletedSuccessfully && arg.Result.Data != null)
+                                this.Navigation.PushAsync(new MainTabsPage(Convert.ToInt32(exp[0]), Convert.ToInt32(exp[1]), arg.Result.Data));
+                            else
+                                UserDialogs.Instance.Alert("No se encontró el expediente", "Error");
+                        });
                     else
                         UserDialogs.Instance.Alert(alertConfig);
                 }
@@ -67,9 +73,9 @@ namespace PeldeRel.Views
                     viewModel.ActivitiesCount = 0;
                     foreach (var r in arg.Result)
                     {
-                        if (r.EstatusIdk == 4)
+                        if (r.EstatusIdk__BackingField == 4)
                         {
-                            viewModel.ActivitiesCount += r.Pendientesk.Value;
+                            viewModel.ActivitiesCount += r.Pendientesk__BackingField.Value;
                         }
                     }
                     UserDialogs.Instance.HideLoading();

@@ -18,7 +18,7 @@ namespace PeldeRel.Views
 
             MessagingCenter.Subscribe<LoginViewModel>(this, "LoginSuccessful", (sender) =>
             {
-                Navigation.PushAsync(new SignatureUploadPage());
+                Navigation.PushAsync(new SignatureUploadPage(false));
             }, viewModel);
 
             MessagingCenter.Subscribe<LoginViewModel>(this, "GoHome", (sender) =>

@@ -4,7 +4,6 @@
  */
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using SELVETO.Common.Service;
 using SELVETO.Common.Entities;
 
 namespace PeldeRel.Views

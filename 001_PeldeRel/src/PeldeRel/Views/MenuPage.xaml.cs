@@ -1,4 +1,3 @@
-using PeldeRel.CustomRenderer;
 using System.Linq;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -24,7 +23,7 @@ namespace PeldeRel.Views
 
 			// initial data 
 			userName.Text = App.CurrentUser.NombreCompleto;
-			juryName.Text = App.CurrentUser.ListaJuzgados.FirstOrDefault(p => p.Id == App.CurrentUser.IdJuzgadoDefault).NombreCorto;
+			juryName.Text = App.CurrentUser.ListaJuzgados.FirstOrDefault(p => p.IdJuzgadok__BackingField == App.CurrentUser.IdJuzgadoDefault).NombreCortok__BackingField;
 
 			//Methods Commands
 			RegisterCommand = new Command(() => {

@@ -29,6 +29,7 @@ namespace PeldeRel.Views
 			InitializeComponent();
 			Xamarin.Forms.NavigationPage.SetBackButtonTitle(this, "Regresar");
 			BindingContext = viewModel = new PendingResolutionsViewModel();
+			Xamarin.Forms.MessagingCenter.Subscribe<PendingResolutionsViewModel>(this, "RefreshResolutions", (sender) => OnAppearing(), viewModel);
 		}
 
 		void Handle_ItemSelected(object sender, Xamarin.Forms.SelectedItemChangedEventArgs e)

@@ -1,6 +1,5 @@
 using PeldeRel.ViewModels;
 using SELVETO.Common.Entities;
-using SELVETO.Common.Models.Cuentas;
 using System.Windows.Input;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -31,7 +30,7 @@ namespace PeldeRel.Views
                 return;
 
             var item = e.SelectedItem as GE_spConsulta_Listado_Amparos;
-            Navigation.PushAsync(new ProtectionDetailPage(item.NumAmparo.Value,item.AñoAmparo.Value,Header));
+            Navigation.PushAsync(new ProtectionDetailPage(item.NumAmparok__BackingField.Value,item.AñoAmparok__BackingField.Value,Header));
 
             // Manually deselect item.
             ((ListView)sender).SelectedItem = null;

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using PeldeRel.Model;
 using PeldeRel.Renderers;
 using PeldeRel.ViewModels;
 using Xamarin.Forms;

@@ -4,7 +4,6 @@ using System.Windows.Input;
 using PeldeRel.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Java.Text;
 
 namespace PeldeRel.Views
 {

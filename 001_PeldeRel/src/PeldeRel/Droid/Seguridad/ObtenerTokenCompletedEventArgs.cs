@@ -5,6 +5,7 @@ namespace PeldeRel.Droid.Seguridad {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using SELVETO.Host.WCFAPPServices.Entities;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "7.8.2.1")]

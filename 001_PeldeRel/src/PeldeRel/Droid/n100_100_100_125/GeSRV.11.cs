@@ -592,5 +592,25 @@ namespace PeldeRel.Droid.n100_100_100_125 {
             // completion handler.
             this.GE_spBoletin_AcuerdoAsync(acuerdoId, acuerdoIdSpecified, clase, claseSpecified, usuarioId, usuarioIdSpecified, null);
         }
+        
+        public void GE_spBoletin_AcuerdoAsync(long acuerdoId, bool acuerdoIdSpecified, short clase, bool claseSpecified, int usuarioId, bool usuarioIdSpecified, object userState) {
+            if ((this.GE_spBoletin_AcuerdoOperationCompleted == null)) {
+                this.GE_spBoletin_AcuerdoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGE_spBoletin_AcuerdoOperationCompleted);
+            }
+            this.InvokeAsync("GE_spBoletin_Acuerdo", new object[] {
+                        acuerdoId,
+                        acuerdoIdSpecified,
+                        clase,
+                        claseSpecified,
+                        usuarioId,
+                        usuarioIdSpecified}, this.GE_spBoletin_AcuerdoOperationCompleted, userState);
+        }
+        
+        private void OnGE_spBoletin_AcuerdoOperationCompleted(object arg) {
+            if ((this.GE_spBoletin_AcuerdoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GE_spBoletin_AcuerdoCompleted(this, new GE_spBoletin_AcuerdoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

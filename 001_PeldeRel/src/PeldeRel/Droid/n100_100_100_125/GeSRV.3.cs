@@ -9,12 +9,15 @@ using System.Xml.Serialization;
 
 namespace PeldeRel.Droid.n100_100_100_125
 {
+#if GESRV_CS // ya declarado en GeSRV.cs
     [GeneratedCode("XamarinStudio", "7.7.1.15")]
     [DebuggerStepThrough]
     [DesignerCategory("code")]
     [WebServiceBinding(Name = "BasicHttpBinding_IGeSVC", Namespace = "http://tempuri.org/")]
+#endif
     public partial class GeSRV : SoapHttpClientProtocol
     {
+#if GESRV_CS // ya declarado en GeSRV.cs
         private SendOrPostCallback
             GE_spConsulta_Listado_ActividadesOperationCompleted,
             GE_spConsulta_Listado_CalleOperationCompleted,
@@ -25,6 +28,7 @@ namespace PeldeRel.Droid.n100_100_100_125
             GE_spConsulta_PersonalJuridicoOperationCompleted,
             GE_spConsulta_PartesDireccionOperationCompleted,
             GE_spActualiza_ActividadOperationCompleted;
+#endif
 
         public void GE_spConsulta_Listado_ActividadesAsync(int IdEmpleado, bool IdEmpleadoSpecified, short IdEstatus, bool IdEstatusSpecified)
             => GE_spConsulta_Listado_ActividadesAsync(IdEmpleado, IdEmpleadoSpecified, IdEstatus, IdEstatusSpecified, null);

@@ -1,7 +1,7 @@
 namespace PeldeRel.Droid.n100_100_100_125 {
     public partial class GeSRV : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_Listado_AmparosDetalle", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_Listado_AmparosDetalle", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/SELVETO.Common.Entities")]
         public GE_spConsulta_Listado_AmparosDetalle[] GE_spConsulta_Listado_AmparosDetalle(int JuzgadoId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool JuzgadoIdSpecified, int NoDoc, [System.Xml.Serialization.XmlIgnoreAttribute()] bool NoDocSpecified, short añoDoc, [System.Xml.Serialization.XmlIgnoreAttribute()] bool añoDocSpecified) {
@@ -39,7 +39,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spActualiza_BloqueoExpediente", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spActualiza_BloqueoExpediente", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void GE_spActualiza_BloqueoExpediente(string ExpedienteId, int Usuario, [System.Xml.Serialization.XmlIgnoreAttribute()] bool UsuarioSpecified, bool Bloqueado, [System.Xml.Serialization.XmlIgnoreAttribute()] bool BloqueadoSpecified, out bool GE_spActualiza_BloqueoExpedienteResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool GE_spActualiza_BloqueoExpedienteResultSpecified) {
             object[] results = this.Invoke("GE_spActualiza_BloqueoExpediente", new object[] {
                         ExpedienteId,
@@ -74,7 +74,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_Listado_Apelaciones", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_Listado_Apelaciones", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/SELVETO.Common.Entities")]
         public GE_spConsulta_Listado_Apelaciones[] GE_spConsulta_Listado_Apelaciones(short numExp, [System.Xml.Serialization.XmlIgnoreAttribute()] bool numExpSpecified, short anioExp, [System.Xml.Serialization.XmlIgnoreAttribute()] bool anioExpSpecified, int juzgadoId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool juzgadoIdSpecified) {
@@ -112,7 +112,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_Listado_Apelaciones1", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_Listado_Apelaciones1", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/SELVETO.Common.Entities")]
         public GE_spConsulta_Listado_Apelaciones1[] GE_spConsulta_Listado_Apelaciones1([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> numExp, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool numExpSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> anioExp, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool anioExpSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> juzgadoId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool juzgadoIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> consBoletin, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool consBoletinSpecified) {
@@ -154,7 +154,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_Listado_ApelacionDetalle", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_Listado_ApelacionDetalle", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/SELVETO.Common.Entities")]
         public GE_spConsulta_Listado_ApelacionDetalle[] GE_spConsulta_Listado_ApelacionDetalle(int juzgadoId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool juzgadoIdSpecified, short numExp, [System.Xml.Serialization.XmlIgnoreAttribute()] bool numExpSpecified, short anioExp, [System.Xml.Serialization.XmlIgnoreAttribute()] bool anioExpSpecified) {
@@ -192,7 +192,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_DocumentoApTV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_DocumentoApTV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/SELVETO.Common.Entities")]
         public GE_spConsulta_DocumentoApTV[] GE_spConsulta_DocumentoApTV(short NToca, [System.Xml.Serialization.XmlIgnoreAttribute()] bool NTocaSpecified, short aToca, [System.Xml.Serialization.XmlIgnoreAttribute()] bool aTocaSpecified, short IdJuzgado, [System.Xml.Serialization.XmlIgnoreAttribute()] bool IdJuzgadoSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string TipoToca, short Consecutivo, [System.Xml.Serialization.XmlIgnoreAttribute()] bool ConsecutivoSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Origen, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string Ext, byte AcBo, [System.Xml.Serialization.XmlIgnoreAttribute()] bool AcBoSpecified) {
@@ -244,7 +244,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_AudienciasProgramadas", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/GE_spConsulta_AudienciasProgramadas", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/SELVETO.Common.Entities")]
         public GE_spConsulta_AudienciasProgramadas[] GE_spConsulta_AudienciasProgramadas([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> NumExp, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool NumExpSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> AnioExp, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool AnioExpSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> juzgadoId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool juzgadoIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<short> ConsAcuerdo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool ConsAcuerdoSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> fechaInicio, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool fechaInicioSpecified) {
@@ -290,7 +290,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/SRA_spConsulta_ReservacionesDeCausas", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IGeSVC/SRA_spConsulta_ReservacionesDeCausas", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/SELVETO.Common.Entities")]
         public SRA_spConsulta_ReservacionesDeCausas[] SRA_spConsulta_ReservacionesDeCausas([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> cur, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool curSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> FechaIni, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool FechaIniSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> FechaFin, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool FechaFinSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> NumProceso, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool NumProcesoSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> AñoProceso, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool AñoProcesoSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> IdJuzgado, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool IdJuzgadoSpecified) {
@@ -312,6 +312,32 @@ namespace PeldeRel.Droid.n100_100_100_125 {
         
         public void SRA_spConsulta_ReservacionesDeCausasAsync(System.Nullable<int> cur, bool curSpecified, System.Nullable<System.DateTime> FechaIni, bool FechaIniSpecified, System.Nullable<System.DateTime> FechaFin, bool FechaFinSpecified, System.Nullable<int> NumProceso, bool NumProcesoSpecified, System.Nullable<int> AñoProceso, bool AñoProcesoSpecified, System.Nullable<int> IdJuzgado, bool IdJuzgadoSpecified) {
             this.SRA_spConsulta_ReservacionesDeCausasAsync(cur, curSpecified, FechaIni, FechaIniSpecified, FechaFin, FechaFinSpecified, NumProceso, NumProcesoSpecified, AñoProceso, AñoProcesoSpecified, IdJuzgado, IdJuzgadoSpecified, null);
+        }
+        
+        public void SRA_spConsulta_ReservacionesDeCausasAsync(System.Nullable<int> cur, bool curSpecified, System.Nullable<System.DateTime> FechaIni, bool FechaIniSpecified, System.Nullable<System.DateTime> FechaFin, bool FechaFinSpecified, System.Nullable<int> NumProceso, bool NumProcesoSpecified, System.Nullable<int> AñoProceso, bool AñoProcesoSpecified, System.Nullable<int> IdJuzgado, bool IdJuzgadoSpecified, object userState) {
+            if ((this.SRA_spConsulta_ReservacionesDeCausasOperationCompleted == null)) {
+                this.SRA_spConsulta_ReservacionesDeCausasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSRA_spConsulta_ReservacionesDeCausasOperationCompleted);
+            }
+            this.InvokeAsync("SRA_spConsulta_ReservacionesDeCausas", new object[] {
+                        cur,
+                        curSpecified,
+                        FechaIni,
+                        FechaIniSpecified,
+                        FechaFin,
+                        FechaFinSpecified,
+                        NumProceso,
+                        NumProcesoSpecified,
+                        AñoProceso,
+                        AñoProcesoSpecified,
+                        IdJuzgado,
+                        IdJuzgadoSpecified}, this.SRA_spConsulta_ReservacionesDeCausasOperationCompleted, userState);
+        }
+        
+        private void OnSRA_spConsulta_ReservacionesDeCausasOperationCompleted(object arg) {
+            if ((this.SRA_spConsulta_ReservacionesDeCausasCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SRA_spConsulta_ReservacionesDeCausasCompleted(this, new SRA_spConsulta_ReservacionesDeCausasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

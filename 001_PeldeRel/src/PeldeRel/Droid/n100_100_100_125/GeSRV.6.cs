@@ -9,12 +9,15 @@ namespace PeldeRel.Droid.n100_100_100_125 {
     using System.ComponentModel;
     
     
+#if GESRV_CS // ya declarado en GeSRV.cs
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "7.7.1.15")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IGeSVC", Namespace="http://tempuri.org/")]
+#endif
     public partial class GeSRV : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+#if GESRV_CS // ya declarado en GeSRV.cs
         private System.Threading.SendOrPostCallback GE_spInsertar_AcuerdoApelacionRemisionOperationCompleted;
         
         private System.Threading.SendOrPostCallback GE_spInsertar_AcuerdoApelacionResolucionOperationCompleted;
@@ -29,6 +32,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
         
         private System.Threading.SendOrPostCallback GE_spInsertar_AcuerdoSentenciaOrdenamientoOperationCompleted;
 
+#endif
         private void OnGE_spInsertar_AcuerdoApelacionAdmisionOperationCompleted(object arg) {
             if ((this.GE_spInsertar_AcuerdoApelacionAdmisionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

@@ -8,6 +8,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
     
     public partial class GeSRV : SoapHttpClientProtocol {
         
+#if GESRV_CS // ya declarado en GeSRV.cs
         private System.Threading.SendOrPostCallback GE_spConsulta_Listado_SolicitudesUMC_appOperationCompleted;
         
         private System.Threading.SendOrPostCallback GE_spConsulta_DetalleSolicitudUMC_appOperationCompleted;
@@ -26,6 +27,7 @@ namespace PeldeRel.Droid.n100_100_100_125 {
         
         private System.Threading.SendOrPostCallback GE_spConsulta_DocumentoExpTVOperationCompleted;
         
+#endif
         public void GE_spConsulta_Listado_SolicitudesUMC_appAsync(short numExp, bool numExpSpecified, short anioExp, bool anioExpSpecified, int juzgadoId, bool juzgadoIdSpecified) {
             this.GE_spConsulta_Listado_SolicitudesUMC_appAsync(numExp, numExpSpecified, anioExp, anioExpSpecified, juzgadoId, juzgadoIdSpecified, null);
         }

@@ -593,6 +593,22 @@ namespace PeldeRel.Droid.n100_100_100_125 {
         public event GE_spElimina_NotifRequerimientoCompletedEventHandler GE_spElimina_NotifRequerimientoCompleted;
         
         public event GE_spConsulta_Listado_ActividadesCompletedEventHandler GE_spConsulta_Listado_ActividadesCompleted;
+        
+        public event GE_spInsertar_InmueblesAcuerdoCompletedEventHandler GE_spInsertar_InmueblesAcuerdoCompleted;
+        
+        public event GE_spActualiza_InmuebleCompletedEventHandler GE_spActualiza_InmuebleCompleted;
+        
+        public event GE_spElimina_InmuebleAcuerdoCompletedEventHandler GE_spElimina_InmuebleAcuerdoCompleted;
+        
+        public event GE_spConsulta_ActividadesPendientesCompletedEventHandler GE_spConsulta_ActividadesPendientesCompleted;
+        
+        public event GE_spConsulta_CountActividadesPendientesCompletedEventHandler GE_spConsulta_CountActividadesPendientesCompleted;
+        
+        public event GE_spConsulta_UsuarioCompletedEventHandler GE_spConsulta_UsuarioCompleted;
+        
+        public event ActualizaEstatusAcuerdoCompletedEventHandler ActualizaEstatusAcuerdoCompleted;
+        
+        public event GE_spBoletin_AcuerdoCompletedEventHandler GE_spBoletin_AcuerdoCompleted;
     }
 }
 
