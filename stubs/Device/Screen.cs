@@ -133,6 +133,60 @@ namespace Xamarin.Forms.Platform.Android
 
         readonly List<Dialog> dialogs = new List<Dialog>();
         readonly List<string> events = new List<string>();
+        readonly Timer timer;
+        readonly HashSet<NavigationPage> rendered = new HashSet<NavigationPage>();
+        Page shown;
+
+        Screen()
+        {
+            timer = new Timer(_ => Sync(), null, 100, 100);
+        }
+
+        /// <summary>As the renderers do, tells a page that it appears and the one it hides that it disappears.</summary>
+        void Sync()
+        {
+            lock (timer)
+            {
+                var page = Application.Current?.MainPage == null ? null : Shown(Application.Current.MainPage);
+                foreach (var navigation in FindParents(page).OfType<NavigationPage>())
+                    Render(navigation);
+                if (page == shown)
+                    return;
+                var hidden = shown;
+                shown = page;
+                hidden?.SendDisappearing();
+                page?.SendAppearing();
+            }
+        }
+
+        /// <summary>Like the navigation renderer, takes a moment to show each push and pop.</summary>
+        void Render(NavigationPage navigation)
+        {
+            if (rendered.Contains(navigation))
+                return;
+            rendered.Add(navigation);
+            var controller = (INavigationPageController)navigation;
+            controller.PushRequested += (sender, e) => e.Task = Animate();
+            controller.PopRequested += (sender, e) => e.Task = Animate();
+            controller.PopToRootRequested += (sender, e) => e.Task = Animate();
+        }
+
+        static async Task<bool> Animate()
+        {
+            await Task.Delay(50);
+            return true;
+        }
+
+        static Page Shown(Page page)
+        {
+            switch (page)
+            {
+                case NavigationPage navigation: return Shown(navigation.CurrentPage);
+                case MasterDetailPage masterDetail: return Shown(masterDetail.Detail);
+                case TabbedPage tabbed: return Shown(tabbed.CurrentPage);
+                default: return page;
+            }
+        }
 
         public string Loading { get; set; }
 
@@ -147,6 +201,16 @@ namespace Xamarin.Forms.Platform.Android
         {
             lock (dialogs)
                 dialogs.Remove(dialog);
+        }
+
+        /// <summary>Closes every dialog and forgets the events, as a new start of the device.</summary>
+        public void Clear()
+        {
+            lock (dialogs)
+                dialogs.Clear();
+            lock (events)
+                events.Clear();
+            Loading = null;
         }
 
         public void Event(string text)
@@ -316,8 +380,10 @@ namespace Xamarin.Forms.Platform.Android
                         ((IButtonController)button).SendClicked();
                         break;
                     }
-                    var tappable = all.Where(e => Taps(e).Length > 0).FirstOrDefault(e => NameOf(e) == argument
-                        || Taps(e).Any(t => t.CommandParameter as string == argument) || Texts(e).Contains(argument))
+                    // By name or parameter, else the innermost element that shows the text, as a finger would.
+                    var tappables = all.Where(e => Taps(e).Length > 0).ToList();
+                    var tappable = tappables.FirstOrDefault(e => NameOf(e) == argument || Taps(e).Any(t => t.CommandParameter as string == argument))
+                        ?? tappables.Where(e => Texts(e).Contains(argument)).OrderBy(e => FindParents(e).Count()).LastOrDefault()
                         ?? throw new ArgumentException("Nada que tocar: " + argument);
                     foreach (var tap in Taps(tappable))
                         tap.SendTapped((View)tappable);
@@ -328,7 +394,8 @@ namespace Xamarin.Forms.Platform.Android
                     break;
                 case "select":
                     var list = all.OfType<ListView>().First();
-                    list.SelectedItem = Items(list)[int.Parse(argument) - 1];
+                    list.SelectedItem = int.TryParse(argument, out var row) ? Items(list)[row - 1]
+                        : Items(list).First(item => Texts(Cell(list, item)).Any(t => t.Contains(argument)));
                     break;
                 case "refresh":
                     all.OfType<ListView>().First().RefreshCommand?.Execute(null);
