@@ -1,0 +1,120 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using PeldeRel;
+using PeldeRel.Repositories;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+public class StartAndLoginTests
+{
+    [Fact]
+    public void StartShowsTheUpdateAlertAndAceptarOpensTheDownloadPage()
+    {
+        var screen = Phone.Start(answerUpdate: false);
+
+        screen.Do("Existe una nueva version de la aplicación", "answer Aceptar");
+
+        screen.WaitFor("Abriendo http://localhost:4985/descargas/PeldeRel.apk");
+    }
+
+    [Fact]
+    public void StartShowsNoUpdateAlertWhenTheServerVersionIsNotAboveTheApps()
+    {
+        var data = Path.GetTempFileName();
+        File.WriteAllText(data, File.ReadAllText(Path.Combine(Phone.Root, "stubs/SelvetoServices/data.json")).Replace("\"Version\": 3,", "\"Version\": 2,"));
+        var server = Process.Start(new ProcessStartInfo("dotnet", $"stubs/SelvetoServices/bin/Debug/net10.0/SelvetoServices.dll --port 4986 --data {data}") { WorkingDirectory = Phone.Root, UseShellExecute = false });
+        try
+        {
+            Thread.Sleep(4000);
+            var app = new ProcessStartInfo("mono", "001_PeldeRel/src/PeldeRel/Droid/bin/Debug/net48/PeldeRel.Droid.exe")
+            {
+                WorkingDirectory = Phone.Root, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
+            };
+            app.EnvironmentVariables["PELDEREL_SERVICIOS"] = "http://localhost:4986/";
+            app.EnvironmentVariables["XDG_DATA_HOME"] = Path.GetTempPath();
+            using (var phone = Process.Start(app))
+            {
+                phone.StandardInput.WriteLine("quit");
+                var output = phone.StandardOutput.ReadToEnd();
+                phone.WaitForExit();
+
+                Assert.Contains("Ingresar", output);
+                Assert.DoesNotContain("Existe una nueva version", output);
+            }
+        }
+        finally
+        {
+            server.Kill();
+        }
+    }
+
+    [Fact]
+    public void LoginWithoutAStoredSignatureGoesToSignatureRegistration()
+    {
+        var screen = Phone.Start().LogIn("juan.perez", "1234");
+
+        screen.Do("Registro de Firmas Electrónicas");
+        Assert.True(screen.IsShowing("[ Dejar para después ]"));
+        Assert.Equal(101, App.CurrentUser.IdEmpleadok__BackingField);
+        Assert.Equal("PELJ800101HDFRPN09", App.Curp);
+        Assert.True(App.ValidateCurp);
+        Assert.False(string.IsNullOrEmpty(App.CurrentToken));
+    }
+
+    [Fact]
+    public void WrongCredentialsAndEmptyFieldsShowTheirMessages()
+    {
+        var screen = Phone.Start().LogIn("juan.perez", "4321");
+        screen.Do("Usuario o contraseña incorrectos", "answer");
+
+        screen.Execute("type passwordEntry");
+        screen.Execute("tap Ingresar");
+
+        screen.Do("Escribe tu usuario y contraseña para ingresar");
+        Assert.True(screen.IsShowing("=== Expediente Electrónico"));
+    }
+
+    [Fact]
+    public void ForgottenPasswordSheetCallsAndHelpExplainsTheUser()
+    {
+        var screen = Phone.Start();
+
+        screen.Do("¿Olvidaste tu contraseña?", "tap forgotLbl");
+        screen.Do("Contácta al área de sistemas", "answer Llamar");
+        screen.WaitFor("Abriendo tel:");
+        screen.Execute("tap Usuario");
+
+        screen.Do("se compone por tu nombre, seguido de punto (.), y tu apellido");
+    }
+
+    [Fact]
+    public void MenuShowsTheUserAndCourtOpensRegistrationAndSalirClearsTheSession()
+    {
+        var screen = Phone.Start().LogIn("juan.perez", "1234");
+        screen.Do("Dejar para después", "tap Dejar para después");
+
+        screen.Do("Ver resoluciones", "menu");
+        Assert.Contains("Juzgado Primero Civil", screen.Do("Juan Pérez López", "tap Registro Firma Electrónica"));
+        screen.WaitFor("Registro de Firmas Electrónicas");
+        screen.Execute("back");
+        screen.Do("Ver resoluciones", "menu");
+        screen.Do("Salir", "tap Salir");
+
+        screen.Do("[ Ingresar ]");
+        Assert.Null(App.CurrentUser);
+        Assert.Null(App.CurrentToken);
+    }
+
+    [Fact]
+    public void HomeCountsTheAgreementsPendingSignatureOfTheUsersCourt()
+    {
+        var screen = Phone.Start().LogIn("maria.lopez", "abcd");
+        screen.Do("Dejar para después", "tap Dejar para después");
+
+        screen.Do("Acuerdos pendientes de firma\n2\n", "tap Ver resoluciones");
+        screen.Do("Resoluciones pendientes");
+    }
+}
