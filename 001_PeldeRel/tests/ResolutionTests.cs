@@ -69,7 +69,8 @@ public class ResolutionTests
     {
         var screen = Pending();
         screen.Do("Ver resoluciones", "menu", "tap Registro Firma Electrónica");
-        screen.Do("Registro de Firmas Electrónicas", "tap FIREL", "tap Pfx");
+        screen.Do("Registro de Firmas Electrónicas", "tap FIREL");
+        screen.Do("Registro de firma electrónica FIREL", "tap Pfx");
         screen.Do("Seleccionar archivo:", "answer " + Phone.Firmas + "/juan.perez.pfx", "type Contraseña firel1234", "toggle predeterminedSignature", "tap Guardar");
         screen.Do("FIREL está seleccionada", "back");
         screen.OpenPending("2018-06-01");

@@ -8,7 +8,8 @@ public class SignatureTests
     public void SatSignatureIsRegisteredWithItsDetailsAndSurvivesARestart()
     {
         var screen = Phone.Start().LogIn("juan.perez", "1234");
-        screen.Do("Dejar para después", "tap SAT", "tap Certificado");
+        screen.Do("Dejar para después", "tap SAT");
+        screen.Do("Registro de firma electrónica SAT", "tap Certificado");
         screen.Do("Seleccionar archivo:", "answer " + Phone.Firmas + "/juan.perez.cer");
 
         var details = screen.WaitFor("PELJ800101AB1");
@@ -49,7 +50,8 @@ public class SignatureTests
     public void FirelSignatureIsRegisteredOnlyWithThePasswordOfItsPfx()
     {
         var screen = Phone.Start().LogIn("juan.perez", "1234");
-        screen.Do("Dejar para después", "tap FIREL", "tap Pfx");
+        screen.Do("Dejar para después", "tap FIREL");
+        screen.Do("Registro de firma electrónica FIREL", "tap Pfx");
         screen.Do("Seleccionar archivo:", "answer " + Phone.Firmas + "/juan.perez.pfx", "type Contraseña equivocada", "tap Guardar");
         screen.Do("La contraseña no corresponde a la llave privada", "answer", "type Contraseña firel1234", "toggle predeterminedSignature", "tap Guardar");
 
