@@ -28,26 +28,52 @@ public class StartAndLoginTests
         var server = Process.Start(new ProcessStartInfo("dotnet", $"stubs/SelvetoServices/bin/Debug/net10.0/SelvetoServices.dll --port 4986 --data {data}") { WorkingDirectory = Phone.Root, UseShellExecute = false });
         try
         {
-            Thread.Sleep(4000);
+            for (var tries = 0; tries < 100 && !Listening(4986); tries++)
+                Thread.Sleep(200);
             var app = new ProcessStartInfo("mono", "001_PeldeRel/src/PeldeRel/Droid/bin/Debug/net48/PeldeRel.Droid.exe")
             {
                 WorkingDirectory = Phone.Root, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
             };
             app.EnvironmentVariables["PELDEREL_SERVICIOS"] = "http://localhost:4986/";
-            app.EnvironmentVariables["XDG_DATA_HOME"] = Path.GetTempPath();
+            app.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             using (var phone = Process.Start(app))
             {
+                var output = new System.Text.StringBuilder();
+                var reading = new Thread(() => { int c; while ((c = phone.StandardOutput.Read()) >= 0) lock (output) output.Append((char)c); });
+                reading.Start();
+                string Shown() { lock (output) return output.ToString(); }
+                phone.StandardInput.WriteLine("type usernameEntry juan.perez");
+                phone.StandardInput.WriteLine("type passwordEntry 1234");
+                phone.StandardInput.WriteLine("tap Ingresar");
+                for (var tries = 0; tries < 60 && !Shown().Contains("[ Dejar para"); tries++)
+                {
+                    phone.StandardInput.WriteLine();
+                    Thread.Sleep(500);
+                }
                 phone.StandardInput.WriteLine("quit");
-                var output = phone.StandardOutput.ReadToEnd();
                 phone.WaitForExit();
+                reading.Join();
 
-                Assert.Contains("Ingresar", output);
-                Assert.DoesNotContain("Existe una nueva version", output);
+                Assert.Contains("[ Dejar para", Shown());
+                Assert.DoesNotContain("Existe una nueva version", Shown());
             }
         }
         finally
         {
             server.Kill();
+        }
+    }
+
+    static bool Listening(int port)
+    {
+        try
+        {
+            using (new System.Net.Sockets.TcpClient("127.0.0.1", port))
+                return true;
+        }
+        catch (System.Net.Sockets.SocketException)
+        {
+            return false;
         }
     }
 
