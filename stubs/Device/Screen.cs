@@ -147,9 +147,9 @@ namespace Xamarin.Forms.Platform.Android
         {
             lock (timer)
             {
-                var page = Application.Current?.MainPage == null ? null : Shown(Application.Current.MainPage);
+                var page = Application.Current?.MainPage == null ? null : Shown(Application.Current.MainPage, false);
                 foreach (var navigation in FindParents(page).OfType<NavigationPage>())
-                    Render(navigation);
+                    RenderNavigation(navigation);
                 if (page == shown)
                     return;
                 var hidden = shown;
@@ -160,7 +160,7 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>Like the navigation renderer, takes a moment to show each push and pop.</summary>
-        void Render(NavigationPage navigation)
+        void RenderNavigation(NavigationPage navigation)
         {
             if (rendered.Contains(navigation))
                 return;
@@ -177,13 +177,14 @@ namespace Xamarin.Forms.Platform.Android
             return true;
         }
 
-        static Page Shown(Page page)
+        /// <summary>The page shown inside navigation, master-detail and tabbed pages; the menu counts when it is open and asked for.</summary>
+        static Page Shown(Page page, bool menu)
         {
             switch (page)
             {
-                case NavigationPage navigation: return Shown(navigation.CurrentPage);
-                case MasterDetailPage masterDetail: return Shown(masterDetail.Detail);
-                case TabbedPage tabbed: return Shown(tabbed.CurrentPage);
+                case NavigationPage navigation: return Shown(navigation.CurrentPage, menu);
+                case MasterDetailPage masterDetail: return menu && masterDetail.IsPresented ? masterDetail.Master : Shown(masterDetail.Detail, menu);
+                case TabbedPage tabbed: return Shown(tabbed.CurrentPage, menu);
                 default: return page;
             }
         }
@@ -230,26 +231,13 @@ namespace Xamarin.Forms.Platform.Android
             get { lock (dialogs) return dialogs.LastOrDefault(); }
         }
 
-        /// <summary>The page shown: inside navigation, master-detail and tabbed pages.</summary>
-        public static Page CurrentPage(Page page)
-        {
-            switch (page)
-            {
-                case NavigationPage navigation: return CurrentPage(navigation.CurrentPage);
-                case MasterDetailPage masterDetail: return masterDetail.IsPresented ? masterDetail.Master : CurrentPage(masterDetail.Detail);
-                case TabbedPage tabbed: return CurrentPage(tabbed.CurrentPage);
-                default: return page;
-            }
-        }
-
-        Page Page => CurrentPage(Application.Current.MainPage);
+        Page Page => Shown(Application.Current.MainPage, true);
 
         public string Render()
         {
             var text = new StringBuilder();
-            var root = Application.Current?.MainPage;
-            var tabbed = FindParents(Page).OfType<TabbedPage>().FirstOrDefault();
             var page = Page;
+            var tabbed = FindParents(page).OfType<TabbedPage>().FirstOrDefault();
             text.AppendLine("=== " + (page?.Title ?? page?.GetType().Name));
             if (FindParents(page).OfType<MasterDetailPage>().Any())
                 text.AppendLine("[menu]");
@@ -299,7 +287,8 @@ namespace Xamarin.Forms.Platform.Android
         static TapGestureRecognizer[] Taps(Element element) =>
             (element as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().ToArray() ?? new TapGestureRecognizer[0];
 
-        void RenderElement(Element element, Dictionary<Element, string> names, StringBuilder text, string indent)
+        /// <summary>Prints the element and its children; the texts of a tappable element stand on its own line.</summary>
+        void RenderElement(Element element, Dictionary<Element, string> names, StringBuilder text, string indent, bool labels = true)
         {
             if (element is VisualElement visual && !visual.IsVisible)
                 return;
@@ -310,10 +299,11 @@ namespace Xamarin.Forms.Platform.Android
                 var key = name ?? taps.Select(t => t.CommandParameter as string).FirstOrDefault(p => p != null);
                 text.AppendLine($"{indent}<{key ?? "tocar"}> " + string.Join(" ", Texts(element)));
                 indent += "  ";
+                labels = false;
             }
             switch (element)
             {
-                case Label label when taps.Length == 0:
+                case Label label when labels:
                     if (!string.IsNullOrEmpty(Text(label)))
                         text.AppendLine(indent + Text(label));
                     break;
@@ -340,7 +330,7 @@ namespace Xamarin.Forms.Platform.Android
             }
             if (!(element is Label))
                 foreach (var child in Children(element))
-                    RenderElement(child, names, text, indent);
+                    RenderElement(child, names, text, indent, labels);
         }
 
         static object[] Items(ListView list) => list.ItemsSource?.Cast<object>().ToArray() ?? new object[0];
@@ -361,7 +351,6 @@ namespace Xamarin.Forms.Platform.Android
             var page = Page;
             var names = Names(page);
             var all = Descendants(page).Where(e => !FindParents(e).OfType<VisualElement>().Any(v => !v.IsVisible)).ToList();
-            names.TryGetValue(page, out _);
             string NameOf(Element e) => names.TryGetValue(e, out var n) ? n : null;
             switch (command)
             {

@@ -26,13 +26,13 @@ namespace PeldeRel.ViewModels
 
             var consulta = new DocumentoExpTvRequest { NExp = (short)caseFileNumber, AExp = (short)year, IdJuzgado = Court, Consecutivo = cons, Origen = orig, UsuarioId = Request.UsuarioId };
             Load(Task.Factory.FromAsync(GeClientService.Client.BeginGE_spConsulta_DocumentoExpTV(consulta, HandleAsyncCallback, null), GeClientService.Client.EndGE_spConsulta_DocumentoExpTV),
-                async respuesta =>
+                respuesta =>
                 {
                     var documento = respuesta.Data.FirstOrDefault();
                     if (documento == null)
                         UserDialogs.Instance.Alert("No se encontró el documento", "Error");
                     else
-                        PdfFilePath = await DependencyService.Get<ILocalFileProvider>().SaveFileToDisk(new MemoryStream(documento.Archivok__BackingField), $"{caseFileNumber}_{year}_{orig}{cons}.{documento.Extk__BackingField}");
+                        PdfFilePath = DependencyService.Get<ILocalFileProvider>().SaveFileToDisk(new MemoryStream(documento.Archivok__BackingField), $"{caseFileNumber}_{year}_{orig}{cons}.{documento.Extk__BackingField}").Result;
                 });
         }
     }
