@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
+using PeldeRel.Services;
 using SELVETO.Common.Entities;
 using SELVETO.Host.WCFAPPServices.Entities;
 
@@ -37,6 +38,23 @@ namespace PeldeRel.ViewModels
             JuzgadoId = Court,
             UsuarioId = App.CurrentUser.IdEmpleadok__BackingField.Value
         };
+
+        /// <summary>
+        /// Encabezado del expediente en el juzgado predeterminado del usuario.
+        /// </summary>
+        public static Task<RespuestaOfGE_spConsulta_EncabezadoExpedienteiT_SKGCTV> GetCaseFileHeader(int caseFileNumber, int year)
+        {
+            var consulta = new ConsultaExpedienteRequest
+            {
+                NumExpediente = caseFileNumber,
+                AnioExpediente = (short)year,
+                JuzgadoId = (short)App.CurrentUser.IdJuzgadoDefault,
+                UsuarioId = App.CurrentUser.IdEmpleadok__BackingField.Value
+            };
+            return Task.Factory.FromAsync<RespuestaOfGE_spConsulta_EncabezadoExpedienteiT_SKGCTV>(
+                GeClientService.Client.BeginGE_spConsulta_EncabezadoExpediente(consulta, null, null),
+                GeClientService.Client.EndGE_spConsulta_EncabezadoExpediente);
+        }
 
         protected void Load<T>(Task<T> query, Action<T> loaded)
         {

@@ -20,9 +20,7 @@ namespace PeldeRel.ViewModels
 
         public DisplayFileViewModel(int caseFileNumber, int year, int cons, string orig, int? acuerdoId) : base(caseFileNumber, year, null)
         {
-            var encabezado = new ConsultaExpedienteRequest { NumExpediente = caseFileNumber, AnioExpediente = (short)year, JuzgadoId = Court, UsuarioId = Request.UsuarioId };
-            Load(Task.Factory.FromAsync(GeClientService.Client.BeginGE_spConsulta_EncabezadoExpediente(encabezado, HandleAsyncCallback, null), GeClientService.Client.EndGE_spConsulta_EncabezadoExpediente),
-                respuesta => CaseFileHeader = respuesta.Data);
+            Load(GetCaseFileHeader(caseFileNumber, year), respuesta => CaseFileHeader = respuesta.Data);
 
             var consulta = new DocumentoExpTvRequest { NExp = (short)caseFileNumber, AExp = (short)year, IdJuzgado = Court, Consecutivo = cons, Origen = orig, UsuarioId = Request.UsuarioId };
             Load(Task.Factory.FromAsync(GeClientService.Client.BeginGE_spConsulta_DocumentoExpTV(consulta, HandleAsyncCallback, null), GeClientService.Client.EndGE_spConsulta_DocumentoExpTV),

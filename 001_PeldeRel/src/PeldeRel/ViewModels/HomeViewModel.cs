@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Acr.UserDialogs;
@@ -38,20 +37,6 @@ namespace PeldeRel.ViewModels
                 GeClientService.Client.BeginGE_spConsulta_CountActividadesPendientes(App.CurrentUser.IdEmpleadok__BackingField.Value, (short)App.CurrentUser.IdJuzgadoDefault, HandleAsyncCallback, null),
                 GeClientService.Client.EndGE_spConsulta_CountActividadesPendientes);
             return respuesta.Data;
-        }
-
-        public async Task<RespuestaOfGE_spConsulta_EncabezadoExpedienteiT_SKGCTV> GetCaseFileHeader(int caseFileNumber, int year)
-        {
-            var consulta = new ConsultaExpedienteRequest
-            {
-                NumExpediente = caseFileNumber,
-                AnioExpediente = (short)year,
-                JuzgadoId = (short)App.CurrentUser.IdJuzgadoDefault,
-                UsuarioId = App.CurrentUser.IdEmpleadok__BackingField.Value
-            };
-            return await Task.Factory.FromAsync<RespuestaOfGE_spConsulta_EncabezadoExpedienteiT_SKGCTV>(
-                GeClientService.Client.BeginGE_spConsulta_EncabezadoExpediente(consulta, HandleAsyncCallback, null),
-                GeClientService.Client.EndGE_spConsulta_EncabezadoExpediente);
         }
 
         void HandleAsyncCallback(IAsyncResult ar)

@@ -43,7 +43,7 @@ namespace PeldeRel.Views
                     int.TryParse(exp[0], out NumExp);
                     int.TryParse(exp[1], out AñoExp);
                     if (NumExp > 0 && AñoExp > 0)
-                        viewModel.GetCaseFileHeader(NumExp, AñoExp).ContinueWith((arg) =>
+                        CaseFileBaseViewModel.GetCaseFileHeader(NumExp, AñoExp).ContinueWith((arg) =>
                         {
                             if (arg.IsCompletedSuccessfully && arg.Result.Data != null)
                                 this.Navigation.PushAsync(new MainTabsPage(Convert.ToInt32(exp[0]), Convert.ToInt32(exp[1]), arg.Result.Data));
