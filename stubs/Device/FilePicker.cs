@@ -1,5 +1,5 @@
 // Stand-in for Plugin.FilePicker (not served): the picker asks on the device stand-in's text
-// screen for a file path and returns its name, path and bytes; an empty answer cancels.
+// screen for a file path and returns its name and bytes; an empty answer cancels.
 using System.IO;
 using System.Threading.Tasks;
 using Plugin.FilePicker.Abstractions;
@@ -9,18 +9,14 @@ namespace Plugin.FilePicker.Abstractions
 {
     public class FileData
     {
-        public FileData(string filePath, string fileName, byte[] dataArray)
+        public FileData(string fileName, byte[] dataArray)
         {
-            FilePath = filePath;
             FileName = fileName;
             DataArray = dataArray;
         }
 
-        public string FilePath { get; }
         public string FileName { get; }
         public byte[] DataArray { get; }
-
-        public Stream GetStream() => new MemoryStream(DataArray);
     }
 
     public interface IFilePicker
@@ -37,7 +33,7 @@ namespace Plugin.FilePicker
         {
             var answer = new TaskCompletionSource<FileData>();
             Screen.Current.Show(new Dialog("Seleccionar archivo", "Escribe la ruta del archivo (vacío cancela)", null, path =>
-                answer.SetResult(string.IsNullOrWhiteSpace(path) ? null : new FileData(Path.GetFullPath(path), Path.GetFileName(path), File.ReadAllBytes(path)))));
+                answer.SetResult(string.IsNullOrWhiteSpace(path) ? null : new FileData(Path.GetFileName(path), File.ReadAllBytes(path)))));
             return answer.Task;
         }
     }

@@ -45,7 +45,7 @@ namespace Acr.UserDialogs
 
     public class UserDialogs : IUserDialogs
     {
-        public static IUserDialogs Instance { get; set; } = new UserDialogs();
+        public static IUserDialogs Instance { get; } = new UserDialogs();
 
         public IDisposable Alert(string message, string title = null, string okText = null) =>
             Alert(new AlertConfig { Message = message, Title = title, OkText = okText ?? "OK" });
