@@ -86,12 +86,12 @@ namespace Xamarin.Forms.Platform.Android
         protected void LoadApplication(Application application)
         {
             Application = application;
+            Screen.Current.Load(application);
             Application.SendStart();
         }
 
         public void Create() => OnCreate();
         public void Sleep() => Application.SendSleep();
-        public void Resume() => Application.SendResume();
     }
 
     public class Dialog : IDisposable
@@ -133,23 +133,24 @@ namespace Xamarin.Forms.Platform.Android
 
         readonly List<Dialog> dialogs = new List<Dialog>();
         readonly List<string> events = new List<string>();
-        readonly Timer timer;
-        readonly HashSet<NavigationPage> rendered = new HashSet<NavigationPage>();
+        readonly HashSet<Page> rendered = new HashSet<Page>();
         Page shown;
 
-        Screen()
+        /// <summary>Like the activity's platform, shows the application's page and follows its changes.</summary>
+        public void Load(Application application)
         {
-            timer = new Timer(_ => Sync(), null, 100, 100);
+            application.PropertyChanged += (sender, e) => { if (e.PropertyName == nameof(Application.MainPage)) Sync(); };
+            Sync();
         }
 
-        /// <summary>As the renderers do, tells a page that it appears and the one it hides that it disappears.</summary>
+        /// <summary>As the renderers do once a change is shown, tells a page that it appears and the one it hides that it disappears.</summary>
         void Sync()
         {
-            lock (timer)
+            lock (rendered)
             {
                 var page = Application.Current?.MainPage == null ? null : Shown(Application.Current.MainPage, false);
-                foreach (var navigation in FindParents(page).OfType<NavigationPage>())
-                    RenderNavigation(navigation);
+                foreach (var container in FindParents(page).OfType<Page>())
+                    Render(container);
                 if (page == shown)
                     return;
                 var hidden = shown;
@@ -159,16 +160,29 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        /// <summary>Like the navigation renderer, takes a moment to show each push and pop.</summary>
-        void RenderNavigation(NavigationPage navigation)
+        /// <summary>Follows a container's changes; like the navigation renderer, takes a moment to show each push and pop.</summary>
+        void Render(Page container)
         {
-            if (rendered.Contains(navigation))
+            if (!rendered.Add(container))
                 return;
-            rendered.Add(navigation);
-            var controller = (INavigationPageController)navigation;
-            controller.PushRequested += (sender, e) => e.Task = Animate();
-            controller.PopRequested += (sender, e) => e.Task = Animate();
-            controller.PopToRootRequested += (sender, e) => e.Task = Animate();
+            switch (container)
+            {
+                case NavigationPage navigation:
+                    var controller = (INavigationPageController)navigation;
+                    controller.PushRequested += (sender, e) => e.Task = Animate();
+                    controller.PopRequested += (sender, e) => e.Task = Animate();
+                    controller.PopToRootRequested += (sender, e) => e.Task = Animate();
+                    navigation.Pushed += (sender, e) => Sync();
+                    navigation.Popped += (sender, e) => Sync();
+                    navigation.PoppedToRoot += (sender, e) => Sync();
+                    break;
+                case TabbedPage tabbed:
+                    tabbed.CurrentPageChanged += (sender, e) => Sync();
+                    break;
+                case MasterDetailPage masterDetail:
+                    masterDetail.PropertyChanged += (sender, e) => { if (e.PropertyName == nameof(MasterDetailPage.Detail)) Sync(); };
+                    break;
+            }
         }
 
         static async Task<bool> Animate()
