@@ -1,5 +1,7 @@
 using System.IO;
 using PeldeRel.Repositories;
+using PeldeRel.Services;
+using SELVETO.Common.Entities.Extensions.Ge;
 using Xunit;
 
 public class ResolutionTests
@@ -17,11 +19,17 @@ public class ResolutionTests
         var screen = Pending();
         screen.Do("Ver resoluciones", "tap Ver resoluciones");
 
-        var list = screen.Do("2018-06-10", "refresh");
-
+        var list = screen.Do("2018-06-15");
         Assert.Contains("Acuerdo: 123/2018 | Fecha: 2018-06-10 | Clase: Acuerdo | Etapa: Instrucción", list);
         Assert.DoesNotContain("2018-06-12", list);
-        screen.Do("2018-06-10");
+
+        // Another client rejects the agreement; the list shows it until it is refreshed.
+        Assert.True(GeClientService.Client.GE_spInsertar_RechazoAcuerdo(new AcuerdoRechazo { AcuerdoId = 5007, UsuarioId = 101, Descripcion = "Rechazado en otra sesión", Fecha = System.DateTime.Now }).Success);
+        System.Threading.Thread.Sleep(500);
+        Assert.True(screen.IsShowing("2018-06-15"));
+        screen.Execute("refresh");
+
+        screen.WaitForListWithout("2018-06-10", "2018-06-15");
     }
 
     [Fact]

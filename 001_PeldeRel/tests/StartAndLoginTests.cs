@@ -137,10 +137,18 @@ public class StartAndLoginTests
     [Fact]
     public void HomeCountsTheAgreementsPendingSignatureOfTheUsersCourt()
     {
-        var screen = Phone.Start().LogIn("maria.lopez", "abcd");
+        var screen = Phone.Start().LogIn("juan.perez", "1234");
         screen.Do("Dejar para después", "tap Dejar para después");
 
-        screen.Do("Acuerdos pendientes de firma\n2\n", "tap Ver resoluciones");
-        screen.Do("Resoluciones pendientes");
+        // 2018-06-10 stays pending, so the count is loaded once it is no longer 0.
+        int Count() => int.Parse(screen.Do("Acuerdos pendientes de firma\n").Split(new[] { "Acuerdos pendientes de firma\n" }, 2, StringSplitOptions.None)[1].Split('\n')[0]);
+        var count = Count();
+        for (var tries = 0; tries < 200 && count == 0; tries++, Thread.Sleep(50))
+            count = Count();
+        screen.Execute("tap Ver resoluciones");
+
+        // The list holds every agreement awaiting the judge; his court's case file is 123/2018, and the one of court 2 stays.
+        var list = screen.Do("45/2019");
+        Assert.Equal(list.Split('\n').Count(row => row.Contains("Acuerdo: 123/2018")), count);
     }
 }
