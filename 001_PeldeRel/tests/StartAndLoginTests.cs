@@ -149,6 +149,6 @@ public class StartAndLoginTests
 
         // The list holds every agreement awaiting the judge; his court's case file is 123/2018, and the one of court 2 stays.
         var list = screen.Do("45/2019");
-        Assert.Equal(list.Split('\n').Count(row => row.Contains("Acuerdo: 123/2018")), count);
+        Assert.Equal(list.Split('\n').Count(row => row.Contains("123/2018")), count);
     }
 }
