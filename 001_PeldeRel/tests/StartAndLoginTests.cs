@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using PeldeRel;
 using PeldeRel.Repositories;
@@ -141,7 +142,7 @@ public class StartAndLoginTests
         screen.Do("Dejar para después", "tap Dejar para después");
 
         // 2018-06-10 stays pending, so the count is loaded once it is no longer 0.
-        int Count() => int.Parse(screen.Do("Acuerdos pendientes de firma\n").Split(new[] { "Acuerdos pendientes de firma\n" }, 2, StringSplitOptions.None)[1].Split('\n')[0]);
+        int Count() => int.Parse(Regex.Match(screen.WaitFor("Acuerdos pendientes de firma\n"), "Acuerdos pendientes de firma\n([0-9]+)").Groups[1].Value);
         var count = Count();
         for (var tries = 0; tries < 200 && count == 0; tries++, Thread.Sleep(50))
             count = Count();
