@@ -72,8 +72,19 @@ namespace PeldeRel.ViewModels
             UserDialogs.Instance.ShowLoading();
 
             
-            var result = await Task.Factory.FromAsync(SeguridadClientService.Client.BeginObtenerToken(user, HandleAsyncCallback, null), SeguridadClientService.Client.EndObtenerToken);
-            SeguridadClient_ObtenerTokenCompleted(result.Data);
+            Acceso acceso;
+            try
+            {
+                var result = await Task.Factory.FromAsync(SeguridadClientService.Client.BeginObtenerToken(user, HandleAsyncCallback, null), SeguridadClientService.Client.EndObtenerToken);
+                acceso = result.Data;
+            }
+            catch (Exception)
+            {
+                UserDialogs.Instance.HideLoading();
+                UserDialogs.Instance.Alert("No se pudo conectar con el servicio. Intenta de nuevo más tarde.", "Error al iniciar sesión");
+                return;
+            }
+            SeguridadClient_ObtenerTokenCompleted(acceso);
         }
 
         void SeguridadClient_ObtenerTokenCompleted(Acceso e)
