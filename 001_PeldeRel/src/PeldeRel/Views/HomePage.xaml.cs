@@ -60,13 +60,13 @@ namespace PeldeRel.Views
                 UserDialogs.Instance.Alert(alertConfig);
         }
 
-        protected override void OnAppearing()
+        protected override async void OnAppearing()
         {
             base.OnAppearing();
 
             UserDialogs.Instance.ShowLoading();
 
-            viewModel.GetPendingActivities().ContinueWith((arg) => 
+            await viewModel.GetPendingActivities().ContinueWith((arg) => 
             {
                 if (arg.IsCompletedSuccessfully)
                 {
@@ -79,6 +79,10 @@ namespace PeldeRel.Views
                         }
                     }
                     UserDialogs.Instance.HideLoading();
+                }
+                else
+                {
+                    UserDialogs.Instance.Alert("No fue posible obtener las actividades pendientes.", "Error");
                 }
             });
 
