@@ -146,6 +146,7 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>As the renderers do once a change is shown, tells a page that it appears and the one it hides that it disappears.</summary>
         void Sync()
         {
+            MainThread();
             lock (rendered)
             {
                 var page = Application.Current?.MainPage == null ? null : Shown(Application.Current.MainPage, false);
@@ -183,6 +184,13 @@ namespace Xamarin.Forms.Platform.Android
                     masterDetail.PropertyChanged += (sender, e) => { if (e.PropertyName == nameof(MasterDetailPage.Detail)) Sync(); };
                     break;
             }
+        }
+
+        /// <summary>Like Android's main looper, gives the thread that runs the app's pages a SynchronizationContext.</summary>
+        static void MainThread()
+        {
+            if (SynchronizationContext.Current == null)
+                SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
         }
 
         static async Task<bool> Animate()
@@ -359,6 +367,7 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>Runs one command: type, tap, toggle, select, tab, menu, back, answer.</summary>
         public void Execute(string line)
         {
+            MainThread();
             var parts = line.Trim().Split(new[] { ' ' }, 2);
             var command = parts[0].ToLowerInvariant();
             var argument = parts.Length > 1 ? parts[1] : "";

@@ -82,7 +82,7 @@ namespace PeldeRel.Views
 					// Shown when the call faults or is cancelled.
 					UserDialogs.Instance.Alert("Ocurrió un error al conseguir las actividades pendientes", "Error");
 				}
-			});
+			}, TaskScheduler.FromCurrentSynchronizationContext());
 		}
 	}
 }
