@@ -23,7 +23,7 @@ namespace PeldeRel.Views
 			MessagingCenter.Subscribe<PeldeRel.ViewModels.SignViewModel>(this, "GoToSelection", (sender) =>
 			{
 				Navigation.PushAsync(new SignatureUploadPage(true, true));
-			});
+			}, viewModel);
 		}
 		
 		void LoadSignatureText()
