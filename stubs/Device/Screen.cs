@@ -253,7 +253,18 @@ namespace Xamarin.Forms.Platform.Android
             get { lock (dialogs) return dialogs.LastOrDefault(); }
         }
 
-        Page Page => Shown(Application.Current.MainPage, true);
+        /// <summary>The page that has appeared, as a finger finds it once a push or pop is shown; the menu when it is open.</summary>
+        Page Page
+        {
+            get
+            {
+                lock (rendered)
+                {
+                    var page = Shown(Application.Current.MainPage, true);
+                    return page == Shown(Application.Current.MainPage, false) ? shown : page;
+                }
+            }
+        }
 
         public string Render()
         {

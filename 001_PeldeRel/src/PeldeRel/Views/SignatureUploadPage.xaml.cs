@@ -17,6 +17,7 @@ namespace PeldeRel.Views
         CertificateConfiguration _firel;
         CertificateConfiguration _sat;
         CertificateRepository _certificateRepository;
+        Action<SignatureUploadViewModel, string> _changeDefaultSignature;
 
         public SignatureUploadPage(bool hasNavigation, bool isSelection = false)
         {
@@ -27,7 +28,7 @@ namespace PeldeRel.Views
             NavigationPage.SetHasNavigationBar(this, hasNavigation);
 
             BindingContext = viewModel = new SignatureUploadViewModel(isSelection);
-            MessagingCenter.Subscribe<SignatureUploadViewModel, string>(this, "ChangeDefaultSignature", (sender, arg) =>
+            _changeDefaultSignature = (sender, arg) =>
             {
                 if (arg == "FIREL")
                 {
@@ -53,7 +54,7 @@ namespace PeldeRel.Views
 
                     UserDialogs.Instance.Alert("Para seleccionar la firma SAT como predeterminada, debes primero registrarla en la sección de registro de firma en el menú principal");
                 }
-            });
+            };
 
             MessagingCenter.Subscribe<SignatureUploadViewModel, string>(this, "GoToUpload", (sender, arg) =>
             {
@@ -112,6 +113,7 @@ namespace PeldeRel.Views
 
         protected override void OnAppearing()
         {
+            MessagingCenter.Subscribe<SignatureUploadViewModel, string>(this, "ChangeDefaultSignature", _changeDefaultSignature);
             getConfig();
             base.OnAppearing();
         }
