@@ -248,6 +248,7 @@ namespace ProxySELVETOService
 		{
 			get
 			{
+				base.RaiseExceptionIfNecessary();
 				return ((SELVETO.Host.WCFAPPServices.Entities.RespuestaOfAcceso97dRp8QV)(this.results[0]));
 			}
 		}
@@ -268,6 +269,7 @@ namespace ProxySELVETOService
         {
             get
             {
+                base.RaiseExceptionIfNecessary();
                 return ((SELVETO.Host.WCFAPPServices.Entities.RespuestaOfVersionApp97dRp8QV)(this.results[0]));
             }
         }
