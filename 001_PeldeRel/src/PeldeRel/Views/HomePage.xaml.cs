@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Acr.UserDialogs;
 using PeldeRel.ViewModels;
 using SELVETO.Common.Entities;
@@ -84,7 +85,7 @@ namespace PeldeRel.Views
                 {
                     UserDialogs.Instance.Alert("No fue posible obtener las actividades pendientes.", "Error");
                 }
-            });
+            }, TaskScheduler.FromCurrentSynchronizationContext());
 
             UserDialogs.Instance.HideLoading();
         }
