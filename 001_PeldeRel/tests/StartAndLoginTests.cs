@@ -31,37 +31,54 @@ public class StartAndLoginTests
         {
             for (var tries = 0; tries < 100 && !Listening(4986); tries++)
                 Thread.Sleep(200);
-            var app = new ProcessStartInfo("mono", "001_PeldeRel/src/PeldeRel/Droid/bin/Debug/net48/PeldeRel.Droid.exe")
-            {
-                WorkingDirectory = Phone.Root, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
-            };
-            app.EnvironmentVariables["PELDEREL_SERVICIOS"] = "http://localhost:4986/";
-            app.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            using (var phone = Process.Start(app))
-            {
-                var output = new System.Text.StringBuilder();
-                var reading = new Thread(() => { int c; while ((c = phone.StandardOutput.Read()) >= 0) lock (output) output.Append((char)c); });
-                reading.Start();
-                string Shown() { lock (output) return output.ToString(); }
-                phone.StandardInput.WriteLine("type usernameEntry juan.perez");
-                phone.StandardInput.WriteLine("type passwordEntry 1234");
-                phone.StandardInput.WriteLine("tap Ingresar");
-                for (var tries = 0; tries < 60 && !Shown().Contains("[ Dejar para"); tries++)
-                {
-                    phone.StandardInput.WriteLine();
-                    Thread.Sleep(500);
-                }
-                phone.StandardInput.WriteLine("quit");
-                phone.WaitForExit();
-                reading.Join();
+            var shown = LogInOnTheDevice("http://localhost:4986/", "[ Dejar para");
 
-                Assert.Contains("[ Dejar para", Shown());
-                Assert.DoesNotContain("Existe una nueva version", Shown());
-            }
+            Assert.Contains("[ Dejar para", shown);
+            Assert.DoesNotContain("Existe una nueva version", shown);
         }
         finally
         {
             server.Kill();
+        }
+    }
+
+    [Fact]
+    public void LoginWithTheServicesDownSaysSoAndStopsLoading()
+    {
+        var shown = LogInOnTheDevice("http://localhost:4987/", "No se pudo conectar");
+
+        var last = shown.Substring(shown.LastIndexOf("=== "));
+        Assert.Contains("--- Error al iniciar sesión: No se pudo conectar con el servicio", last);
+        Assert.DoesNotContain("... Cargando", last);
+    }
+
+    /// <summary>Starts the app's own program on the services at the address, logs juan.perez in and returns all it printed once it shows the text.</summary>
+    static string LogInOnTheDevice(string services, string text)
+    {
+        var app = new ProcessStartInfo("mono", "001_PeldeRel/src/PeldeRel/Droid/bin/Debug/net48/PeldeRel.Droid.exe")
+        {
+            WorkingDirectory = Phone.Root, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true
+        };
+        app.EnvironmentVariables["PELDEREL_SERVICIOS"] = services;
+        app.EnvironmentVariables["XDG_DATA_HOME"] = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+        using (var phone = Process.Start(app))
+        {
+            var output = new System.Text.StringBuilder();
+            var reading = new Thread(() => { int c; while ((c = phone.StandardOutput.Read()) >= 0) lock (output) output.Append((char)c); });
+            reading.Start();
+            string Shown() { lock (output) return output.ToString(); }
+            phone.StandardInput.WriteLine("type usernameEntry juan.perez");
+            phone.StandardInput.WriteLine("type passwordEntry 1234");
+            phone.StandardInput.WriteLine("tap Ingresar");
+            for (var tries = 0; tries < 60 && !Shown().Contains(text); tries++)
+            {
+                phone.StandardInput.WriteLine();
+                Thread.Sleep(500);
+            }
+            phone.StandardInput.WriteLine("quit");
+            phone.WaitForExit();
+            reading.Join();
+            return Shown();
         }
     }
 
