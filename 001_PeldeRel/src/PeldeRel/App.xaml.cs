@@ -31,8 +31,8 @@ namespace PeldeRel
             InitializeComponent();
             MainPage = new NavigationPage(new LoginPage())
             {
-                BarBackgroundColor =(Color)Color.FromHex("#000B16"),
-                BarTextColor = (Color)Color.FromHex("#DDDDDD")
+                BarBackgroundColor =Color.FromHex("#000B16"),
+                BarTextColor = Color.FromHex("#DDDDDD")
             };
         }
 
