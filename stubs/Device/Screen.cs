@@ -378,7 +378,6 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>Runs one command: type, tap, toggle, select, tab, menu, back, answer.</summary>
         public void Execute(string line)
         {
-            MainThread();
             var parts = line.Trim().Split(new[] { ' ' }, 2);
             var command = parts[0].ToLowerInvariant();
             var argument = parts.Length > 1 ? parts[1] : "";
