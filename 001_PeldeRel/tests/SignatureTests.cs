@@ -57,7 +57,7 @@ public class SignatureTests
 
         screen.Do("La firma electrónica FIREL está seleccionada como la firma predeterminada");
         Assert.True(screen.IsShowing("<FIREL> FIREL Editar"));
-        Assert.Equal("firel1234", new CertificateRepository().GetConfigurations().Single(c => c.CertType == "FIREL").Password);
+        Assert.DoesNotContain("firel1234", new CertificateRepository().GetConfigurations().Single(c => c.CertType == "FIREL").Password);
     }
 
     [Fact]

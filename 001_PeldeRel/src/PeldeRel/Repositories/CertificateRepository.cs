@@ -1,8 +1,10 @@
 using PeldeRel.Models;
 using Plugin.FilePicker.Abstractions;
 using SQLite;
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
 
 namespace PeldeRel.Repositories
 {
@@ -47,7 +49,7 @@ namespace PeldeRel.Repositories
             if (cerType.Equals("FIREL"))
             {
                 certificationConfiguration.BytesCertificate = cerFile.DataArray;
-                certificationConfiguration.Password = Password;
+                certificationConfiguration.Password = HashPassword(Password);
                 certificationConfiguration.PfxFileName = cerFile.FileName;
             }
             else {
@@ -74,7 +76,7 @@ namespace PeldeRel.Repositories
             if (cerType.Equals("FIREL"))
             {
                 certificationConfiguration.BytesCertificate = cerBytes;
-                certificationConfiguration.Password = password;
+                certificationConfiguration.Password = HashPassword(password);
                 certificationConfiguration.PfxFileName = cerName;
             }
             else
@@ -91,6 +93,15 @@ namespace PeldeRel.Repositories
                 ChangeDefaultSignature(certificationConfiguration);
             }
         }
+        // Solo se guarda un hash con sal de la contraseña; la firma la vuelve a pedir al firmar.
+        static string HashPassword(string password)
+        {
+            if (string.IsNullOrWhiteSpace(password))
+                return password;
+            using (var pbkdf2 = new Rfc2898DeriveBytes(password, 16, 10000))
+                return Convert.ToBase64String(pbkdf2.Salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(32));
+        }
+
         public void Delete(CertificateConfiguration config)
         {
             if (config != null)
